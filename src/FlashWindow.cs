@@ -60,7 +60,7 @@ namespace FlashWrapper
                     Console.WriteLine("close listener");
                     return;
                 }
-                else if (Browser.Url.ToString().Contains(REDIRECT_URL))
+                else if (CookieSet && Browser.Url.ToString().Contains(REDIRECT_URL))
                 {
                     //wait for the page load done
                     // disable alert and confirm from javascript from raise up error
@@ -75,16 +75,17 @@ namespace FlashWrapper
                     head.AppendChild(scriptEl);
 
                     // Polls up to 31 times at 100 ms, about 3.1 seconds, for the URL to reach the
-                    // game host. Thread.Sleep runs on the UI thread, so the browser gets no
-                    // message pumping while this loop waits.
-                    while (!Browser.Url.ToString().Contains("https://r2cdn-encs.r2games.com") && _count <= 30)
+                    // game host. DoEvents lets the browser go on loading while this loop waits; if
+                    // the game page completes meanwhile, the browser is already disposed.
+                    while (!Browser.IsDisposed && !Browser.Url.ToString().Contains("https://r2cdn-encs.r2games.com") && _count <= 30)
                     {
+                        Application.DoEvents();
                         System.Threading.Thread.Sleep(100);
                         _count += 1;
                     }
 
                     // maintenance also got this wrapper so redirect to game , it will show login page with error or maintenance notice
-                    if (!Browser.Url.ToString().Contains("https://r2cdn-encs.r2games.com"))
+                    if (!Browser.IsDisposed && !Browser.Url.ToString().Contains("https://r2cdn-encs.r2games.com"))
                     {
                         Browser.DocumentCompleted -= new WebBrowserDocumentCompletedEventHandler(Procced_To_Game);
                         Console.WriteLine("server down_Unable load to game, probabilty server down or maintenance on going");
@@ -98,8 +99,8 @@ namespace FlashWrapper
                 if (!CookieSet)
                 {
                     // The cookie is set only after the first page has loaded, then the redirect is
-                    // reloaded so the request carries it. CookieSet makes this happen once, so
-                    // later loads do not loop back.
+                    // reloaded so the request carries it. The redirect wait above runs only after
+                    // that. CookieSet makes this happen once, so later loads do not loop back.
                     Browser.Document.Cookie = Auth;
                     Browser.Navigate($"{REDIRECT_URL}&server={ServerID}");
                     CookieSet = true;
