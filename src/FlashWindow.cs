@@ -108,7 +108,7 @@ namespace FlashWrapper
             }
             catch (Exception _e)
             {
-                MessageBox.Show(_e.Message.ToString());
+                MessageBox.Show(_e.Message);
                 Environment.Exit(1);
             }
         }
